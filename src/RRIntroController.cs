@@ -2,9 +2,6 @@ using UnityEngine;
 
 public class RRIntroController : UIController {
 
-	public RRIntroController() {
-		
-	}
 	public override void Awake()
 	{
 		GameObject g = new GameObject();
